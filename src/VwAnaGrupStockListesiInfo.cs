@@ -1,0 +1,107 @@
+using Telvenor.Model.General;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace GalbeLor.Stock.Model
+{
+    /// <summary>
+    /// Maps the VwAnaGrupStockListesiInfo view; rows are read-only, so writes through this type
+    /// have no table behind them to land in.
+    /// </summary>
+    [Table("VwAnaGrupStockListesiInfo")]
+    public class VwAnaGrupStockListesiInfo : ModelBase
+    {
+        public string Kod { get; set; }
+        public string Adi { get; set; }
+        public string KisaAdi { get; set; }
+        /// <summary>
+        /// Nullable ids here mean a product may lack that link; the matching code and description
+        /// strings are then expected to be null too.
+        /// </summary>
+        public long? Kirilim { get; set; }
+        public long? UstStockId { get; set; }
+        public long? StockSeviyeTipId { get; set; }
+        public bool Kilit { get; set; }
+        public long? DepoId { get; set; }
+        public bool ZimmetEdilebilir { get; set; }
+        public long? GTIPId { get; set; }
+        public bool PaketMi { get; set; }
+        public long? UreticiId { get; set; }
+        public long? GrupId { get; set; }
+        public long? Kod1Id { get; set; }
+        public long? Kod2Id { get; set; }
+        public long? Kod3Id { get; set; }
+        public long? Kod4Id { get; set; }
+        public long? Kod5Id { get; set; }
+        public long? SatisKdv { get; set; }
+        public long? AlisKdv { get; set; }
+        /// <summary>
+        /// Prices are double, so totals built from them carry binary rounding; round before showing
+        /// or comparing.
+        /// </summary>
+        public double PerakendeFiyat { get; set; }
+        public long? UrunKayitTipiId { get; set; }
+        public bool SeriTakibi { get; set; }
+        public string Kod1Kodu { get; set; }
+        public string Kod1Aciklama { get; set; }
+        public string GrupKodu { get; set; }
+        public string GrupAciklama { get; set; }
+        public string Kod2Kodu { get; set; }
+        public string Kod2Aciklama { get; set; }
+        public string Kod3Kodu { get; set; }
+        public string Kod3Aciklama { get; set; }
+        public string Kod4Kodu { get; set; }
+        public string Kod4Aciklama { get; set; }
+        public string Kod5Kodu { get; set; }
+        public string Kod5Aciklama { get; set; }
+        public string GTIPKodu { get; set; }
+        public string GTIPAciklama { get; set; }
+
+        public string UreticiKodu { get; set; }
+        public string UreticiUnvan { get; set; }
+        public string UreticiKisaAdi { get; set; }
+
+        /// <summary>
+        /// VarsayilanBirimId pairs with BirimKod, BirimAciklama and BirimTPBirim below; all four
+        /// describe the same unit.
+        /// </summary>
+        public long? VarsayilanBirimId { get; set; }
+        public string BirimKod { get; set; }
+        public string BirimAciklama { get; set; }
+        public string BirimTPBirim { get; set; }
+
+        /// <summary>
+        /// UstKod and UstAdi come from the row referenced by UstStockId.
+        /// </summary>
+        public long? UstUrunKayitTipiId { get; set; }
+        public string UstKod { get; set; }
+        public string UstAdi { get; set; }
+
+        public long? MarkaId { get; set; }
+        public bool Onayli { get; set; }
+        public string MarkaKod { get; set; }
+        public string MarkaAciklama { get; set; }
+        public string AltKategoriKod { get; set; }
+        public string AltKategoriAciklama { get; set; }
+        public string DepoKodu { get; set; }
+        public string DepoAdi { get; set; }
+        public string UrunKayitTipi { get; set; }
+        public string StockSeviyeTip { get; set; }
+        public string UrunTipAdi { get; set; }
+        public string AltAltKategori { get; set; }
+        public string AltAltKategori2 { get; set; }
+        public string VarsayilanResimPath { get; set; }
+        /// <summary>
+        /// Nullable count; treat null as unknown rather than zero when summing.
+        /// </summary>
+        public long? Stoksayisi { get; set; }
+        public bool MobileAcik { get; set; }
+        public bool WebAcik { get; set; }
+        public double AlisFiyat { get; set; }
+        public string KodAdi { get; set; }
+        public bool Depozito { get; set; }
+        public string ERPKodu { get; set; }
+        public long OlusturanIdBilgi { get; set; }
+        public long DegistirenIdBilgi { get; set; }
+    }
+}
