@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
-using Alpata.Model.General;
+using Telvenor.Model.General;
 
 namespace GalbeLor.Stock.Model
 {

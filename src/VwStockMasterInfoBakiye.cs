@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Alpata.Model.General;
+using Telvenor.Model.General;
 
 namespace GalbeLor.Stock.Model
 {

@@ -1,4 +1,4 @@
-using Alpata.Model.General;
+using Telvenor.Model.General;
 using System.Collections.Generic;
 
 namespace GalbeLor.Stock.Model.ViewModel

@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using Alpata.Model.General;
+using Telvenor.Model.General;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
 

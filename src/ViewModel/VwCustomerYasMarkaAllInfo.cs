@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
-using Alpata.Model.General;
+using Telvenor.Model.General;
 using GalbeLor.Campaign.Model;
 
 namespace GalbeLor.Stock.Model.ViewModel

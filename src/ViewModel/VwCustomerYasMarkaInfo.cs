@@ -1,7 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
-using Alpata.Model.General;
+using Telvenor.Model.General;
 
 namespace GalbeLor.Stock.Model.ViewModel
 {

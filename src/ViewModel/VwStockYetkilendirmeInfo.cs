@@ -1,4 +1,4 @@
-using Alpata.Model.General;
+using Telvenor.Model.General;
 
 namespace GalbeLor.Stock.Model.ViewModel
 {
