@@ -584,7 +584,7 @@ end
                     DepoId = Stockhareket.CikisDepoId.Value,
                     Skt = match.Skt,
                     Tip = 2,
-                    Bakiye = Math.Round((TersKayit ? -1 : 1) * -match.Bakiye, 4)
+                    Bakiye = Math.Round((TersKayit ? -1 : 1) * -match.Bakiye / (double)donusum.Deger, 4)
 
                 });
             if (Stockhareket.GirisDepoId != null && Stockhareket.GirisDepoId != 0)
@@ -671,7 +671,7 @@ end
                         DepoId = Stockhareket.CikisDepoId.Value,
                         Skt = match.Skt,
                         Tip = 2,
-                        Bakiye = Math.Round((TersKayit ? -1 : 1) * -match.Bakiye, 4)
+                        Bakiye = Math.Round((TersKayit ? -1 : 1) * -match.Bakiye / (double)donusum.Deger, 4)
 
                     });
                 if (Stockhareket.GirisDepoId != null && Stockhareket.GirisDepoId != 0)
