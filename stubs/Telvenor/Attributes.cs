@@ -56,15 +56,11 @@ namespace Telvenor.Model.General
 
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
-            var property = validationContext.ObjectType.GetProperty(PropertyName);
-            if (property == null)
-                return new ValidationResult($"{PropertyName} bulunamadı.");
-
-            if (!ValuesEqual(property.GetValue(validationContext.ObjectInstance), Value) || HasValue(value))
+            var actual = validationContext.ObjectType.GetProperty(PropertyName).GetValue(validationContext.ObjectInstance);
+            if (!ValuesEqual(actual, Value) || HasValue(value))
                 return ValidationResult.Success;
 
-            return new ValidationResult(FormatErrorMessage(validationContext.DisplayName),
-                validationContext.MemberName == null ? null : new[] { validationContext.MemberName });
+            return new ValidationResult(FormatErrorMessage(validationContext.DisplayName), new[] { validationContext.MemberName });
         }
 
         private static bool ValuesEqual(object actual, object expected)
