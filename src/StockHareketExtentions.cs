@@ -698,9 +698,8 @@ end
     {
         // Each match pairs a date in yyyy-MM-dd form, or the word null, with a quantity in
         // parentheses. For example, "2024-05-01(3.5)null(2)" gives two entries, 3.5 on that date
-        // and 2 with no date. The dot in the quantity group is unescaped, so it accepts any
-        // character there.
-        string pattern = @"(\d{4}-\d{2}-\d{2}|null)\(((\d+(,|.\d+)*)|null)\)";
+        // and 2 with no date.
+        string pattern = @"(\d{4}-\d{2}-\d{2}|null)\(((\d+([,.]\d+)*)|null)\)";
         MatchCollection matches = Regex.Matches(SonKulQuantities, pattern);
         List<ModelToStockBakiyeSkt> datas = new();
         foreach (Match match in matches)

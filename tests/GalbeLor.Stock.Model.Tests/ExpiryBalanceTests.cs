@@ -14,9 +14,10 @@ public class ExpiryBalanceTests
     [Fact]
     public async Task SonKulQuantities_is_read_as_one_quantity_per_expiry_date()
     {
-        var satirlar = await "2024-05-01(3.5)null(2)".SonKulQuantitiesToBakiyeSkt();
+        var satirlar = await "2025-01-31(4)2025-02-28(1.5)null(2)".SonKulQuantitiesToBakiyeSkt();
 
-        Assert.Equal(new[] { ((DateTime?)Skt, 3.5), (null, 2d) }, satirlar.Select(s => (s.Skt, s.Bakiye)));
+        Assert.Equal(new[] { ((DateTime?)new DateTime(2025, 1, 31), 4d), (new DateTime(2025, 2, 28), 1.5), (null, 2d) },
+            satirlar.Select(s => (s.Skt, s.Bakiye)));
     }
 
     [Fact]
