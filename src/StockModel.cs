@@ -110,10 +110,6 @@ namespace GalbeLor.Stock.Model
     /// </summary>
     public class OctaStockOptions : OptionCoreBase
     {
-        /// <summary>
-        /// Option numbers are not unique: 119 and 121 are each used twice below, so anything keyed
-        /// only by that number sees two properties.
-        /// </summary>
         [OctaOptionInfo(1)]
         public bool VARSAYILAN_KDV_DAHIL { get; set; }
 
@@ -474,10 +470,7 @@ namespace GalbeLor.Stock.Model
         [OctaOptionInfo(119, "B2B İşlemleri")]
         public string B2CFiyatListesiKodu { get; set; }
 
-        /// <summary>
-        /// Shares number 119 with B2CFiyatListesiKodu above.
-        /// </summary>
-        [OctaOptionInfo(119, "B2B İşlemleri")]
+        [OctaOptionInfo(123, "B2B İşlemleri")]
         public string B2CDernekKampanyaIskDegeri { get; set; }
 
         [OctaOptionInfo(120, "Ürün Listesi")]
@@ -486,10 +479,7 @@ namespace GalbeLor.Stock.Model
         [OctaOptionInfo(121, "B2B İşlemleri")]
         public string B2CFarkliBirimSatilacakUrun { get; set; }
 
-        /// <summary>
-        /// Shares number 121 with B2CFarkliBirimSatilacakUrun but sits in a different group.
-        /// </summary>
-        [OctaOptionInfo(121, "Ürün Listesi")]
+        [OctaOptionInfo(124, "Ürün Listesi")]
         public bool UreticiKoduZorunluOlmasın { get; set; }
 
         [OctaOptionInfo(122, "Depo İşlemleri")]
