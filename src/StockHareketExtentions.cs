@@ -691,8 +691,8 @@ end
     }
     /// <summary>
     /// Turns the SonKulQuantities text into one balance entry per expiry date, rounded to 4 places.
-    /// An empty string gives an empty list, and a null argument makes Regex.Matches throw. The
-    /// method has no await, so it runs synchronously.
+    /// An empty or null string gives an empty list. The method has no await, so it runs
+    /// synchronously.
     /// </summary>
     public static async Task<List<ModelToStockBakiyeSkt>> SonKulQuantitiesToBakiyeSkt(this string SonKulQuantities )
     {
@@ -700,7 +700,7 @@ end
         // parentheses. For example, "2024-05-01(3.5)null(2)" gives two entries, 3.5 on that date
         // and 2 with no date.
         string pattern = @"(\d{4}-\d{2}-\d{2}|null)\(((\d+([,.]\d+)*)|null)\)";
-        MatchCollection matches = Regex.Matches(SonKulQuantities, pattern);
+        MatchCollection matches = Regex.Matches(SonKulQuantities ?? string.Empty, pattern);
         List<ModelToStockBakiyeSkt> datas = new();
         foreach (Match match in matches)
         {
@@ -710,10 +710,9 @@ end
             // entry then becomes the undated balance row.
             if (DateTime.TryParseExact(match.Groups[1].Value, "yyyy-MM-dd", null, DateTimeStyles.None, out dateval))
                 date = dateval;
-            // double.Parse uses the current culture, so whether "3.5" or "3,5" reads as three and
-            // a half depends on the thread culture. A quantity written as the literal null passes
-            // the regex but makes double.Parse throw.
-            double quantity = double.Parse(match.Groups[2].Value);
+            // "3.5" and "3,5" both read as three and a half, whatever the thread culture. A
+            // quantity written as the literal null passes the regex but makes double.Parse throw.
+            double quantity = double.Parse(match.Groups[2].Value.Replace(',', '.'), CultureInfo.InvariantCulture);
             datas.Add(new()
             {
                 Skt = date,

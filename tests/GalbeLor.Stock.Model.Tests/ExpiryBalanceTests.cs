@@ -18,6 +18,11 @@ public class ExpiryBalanceTests
 
         Assert.Equal(new[] { ((DateTime?)new DateTime(2025, 1, 31), 4d), (new DateTime(2025, 2, 28), 1.5), (null, 2d) },
             satirlar.Select(s => (s.Skt, s.Bakiye)));
+
+        var virgullu = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+        (virgullu.NumberFormat.NumberDecimalSeparator, virgullu.NumberFormat.NumberGroupSeparator) = (",", ".");
+        CultureInfo.CurrentCulture = virgullu;
+        Assert.Equal(new[] { 3.5, 2.5 }, (await "null(3.5)null(2,5)".SonKulQuantitiesToBakiyeSkt()).Select(s => s.Bakiye));
     }
 
     [Fact]
@@ -28,6 +33,7 @@ public class ExpiryBalanceTests
         Assert.Equal(new[] { (4L, (DateTime?)Skt, 2, -3.5), (3L, Skt, 1, 3.5), (4L, null, 2, -2d), (3L, null, 1, 2d) },
             bakiyeler.Select(b => (b.DepoId, b.Skt, b.Tip, b.Bakiye)));
         Assert.All(bakiyeler, b => Assert.Equal(1, b.BirimId));
+        Assert.Empty(await Transfer(null).StockHareketToBakiyeSkt());
     }
 
     [Fact]
