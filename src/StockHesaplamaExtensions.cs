@@ -455,7 +455,7 @@ namespace GalbeLor.Stock.Model
             foreach (var item in transactionMasterBase.transactionDetailBases)
             {
                 item.GenelIsk1 = transactionMasterBase.GenelIsk1;
-                item.GenelIsk1Tutar = (100 * transactionMasterBase.AraToplam / item.AraToplam) * transactionMasterBase.GenelIsk1Tutar;
+                item.GenelIsk1Tutar = item.AraToplam / transactionMasterBase.AraToplam * transactionMasterBase.GenelIsk1Tutar;
             }
 
             await Hsp_GenelIskontoYuzdeAtamaHesaplamalariYapAsync(transactionMasterBase, yuvarlamaHane);
@@ -487,7 +487,7 @@ namespace GalbeLor.Stock.Model
             foreach (var item in transactionMasterBase.transactionDetailBases)
             {
                 item.GenelIsk2 = transactionMasterBase.GenelIsk2;
-                item.GenelIsk2Tutar = (100 * (transactionMasterBase.AraToplam - transactionMasterBase.GenelIsk1Tutar) / (item.AraToplam - item.GenelIsk1Tutar)) * transactionMasterBase.GenelIsk2Tutar;
+                item.GenelIsk2Tutar = (item.AraToplam - item.GenelIsk1Tutar) / (transactionMasterBase.AraToplam - transactionMasterBase.GenelIsk1Tutar) * transactionMasterBase.GenelIsk2Tutar;
             }
 
             await Hsp_GenelIskontoYuzdeAtamaHesaplamalariYapAsync(transactionMasterBase, yuvarlamaHane);
@@ -516,7 +516,7 @@ namespace GalbeLor.Stock.Model
             foreach (var item in transactionMasterBase.transactionDetailBases)
             {
                 item.GenelIsk3 = transactionMasterBase.GenelIsk3;
-                item.GenelIsk3Tutar = (100 * (transactionMasterBase.AraToplam - transactionMasterBase.GenelIsk1Tutar - transactionMasterBase.GenelIsk2Tutar) / (item.AraToplam - item.GenelIsk1Tutar - item.GenelIsk3Tutar)) * transactionMasterBase.GenelIsk3Tutar;
+                item.GenelIsk3Tutar = (item.AraToplam - item.GenelIsk1Tutar - item.GenelIsk2Tutar) / (transactionMasterBase.AraToplam - transactionMasterBase.GenelIsk1Tutar - transactionMasterBase.GenelIsk2Tutar) * transactionMasterBase.GenelIsk3Tutar;
             }
 
             await Hsp_GenelIskontoYuzdeAtamaHesaplamalariYapAsync(transactionMasterBase, yuvarlamaHane);
@@ -633,9 +633,13 @@ namespace GalbeLor.Stock.Model
                     {
                         // KDV Dahil İse Sıfırla KDV Hariç İse Hesapla
                         item.GenelIsk1 = 0;
-                        // VAT-inclusive lines have only discount 1 cleared here. Their discount 2
-                        // and 3 values are left as they are.
                         item.GenelIsk1Tutar = 0;
+
+                        item.GenelIsk2 = 0;
+                        item.GenelIsk2Tutar = 0;
+
+                        item.GenelIsk3 = 0;
+                        item.GenelIsk3Tutar = 0;
                     }
                 }
 
@@ -665,9 +669,7 @@ namespace GalbeLor.Stock.Model
             if (yuvarlamaHane == null)
                 yuvarlamaHane = VarsayilanYuvarlama;
 
-            // No rounding set is passed here, so the line discount total and subtotal are rebuilt
-            // with VarsayilanYuvarlama, whatever set the caller gave.
-            await Hsp_SatirBazliIskontoTutarHesaplaAsync(transactionDetailBase);
+            await Hsp_SatirBazliIskontoTutarHesaplaAsync(transactionDetailBase, yuvarlamaHane);
 
             transactionDetailBase.NetTutar = await (transactionDetailBase.AraToplam - transactionDetailBase.GenelIsk1Tutar - transactionDetailBase.GenelIsk2Tutar - transactionDetailBase.GenelIsk3Tutar).Yuvarla(yuvarlamaHane.SatirNetTutarYuvarlama);
             if (transactionDetailBase.NetTutar < 0)
@@ -684,7 +686,7 @@ namespace GalbeLor.Stock.Model
             // VAT is taken on NetTutar, so document discounts lower the VAT. With NetTutar 900 and
             // Kdv 20, KdvTutar = 180.
             transactionDetailBase.KdvTutar = await (transactionDetailBase.NetTutar / 100d * transactionDetailBase.Kdv).Yuvarla(yuvarlamaHane.SatirKdvYuvarlama);
-            transactionDetailBase.GenelToplam = await (transactionDetailBase.AraToplam + transactionDetailBase.KdvTutar).Yuvarla(yuvarlamaHane.TutarYuvarlama);
+            transactionDetailBase.GenelToplam = await (transactionDetailBase.NetTutar + transactionDetailBase.KdvTutar).Yuvarla(yuvarlamaHane.TutarYuvarlama);
         }
 
         /// <summary>
@@ -751,7 +753,7 @@ namespace GalbeLor.Stock.Model
             // IlaveKdvTutar counts as zero.
             transactionMasterBase.VergiTutar = await (transactionMasterBase.Kdv1Tutar + transactionMasterBase.Kdv8Tutar + transactionMasterBase.Kdv18Tutar + transactionMasterBase.Kdv10Tutar + transactionMasterBase.Kdv20Tutar + transactionMasterBase.IlaveKdvTutar.GetValueOrDefault()).Yuvarla(yuvarlamaHane.KdvToplamYuvarlama);
             // Withholding applies only when the flag is true and the rate is positive. Otherwise
-            // any existing Tevkifat value is left as it is and still subtracted below.
+            // Tevkifat is cleared.
             if (transactionMasterBase.TevkifatliMi == true && transactionMasterBase.TevkifatOrani > 0)
             {
                 // TevkifatOrani multiplies the tax directly, so it is a fraction rather than a
@@ -759,6 +761,8 @@ namespace GalbeLor.Stock.Model
                 transactionMasterBase.Tevkifat = transactionMasterBase.VergiTutar * transactionMasterBase.TevkifatOrani;
                 transactionMasterBase.Tevkifat = await transactionMasterBase.Tevkifat.Value.Yuvarla(yuvarlamaHane.KdvToplamYuvarlama);
             }
+            else
+                transactionMasterBase.Tevkifat = 0;
 
             // Grand total: net total plus tax, minus withholding, plus the three extra charges.
             // Missing values count as zero.
@@ -790,8 +794,7 @@ namespace GalbeLor.Stock.Model
                 await Hsp_SatirBazliNetFiyatHesaplaAsync(item, yuvarlamaHane);
             }
 
-            // No rounding set is passed here, so the document pass uses VarsayilanYuvarlama.
-            await Hsp_GenelIskontoYuzdeAtamaHesaplamalariYapAsync(transactionMasterBase);
+            await Hsp_GenelIskontoYuzdeAtamaHesaplamalariYapAsync(transactionMasterBase, yuvarlamaHane);
         }
 
         /// <summary>

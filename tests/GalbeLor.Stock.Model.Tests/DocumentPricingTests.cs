@@ -31,6 +31,7 @@ public class DocumentPricingTests
         Assert.Equal(40, b.GenelIsk1Tutar);
         Assert.Equal(540, a.NetTutar);
         Assert.Equal(360, b.NetTutar);
+        Assert.Equal(648, a.GenelToplam);
         Assert.Equal(108, fis.Kdv20Tutar);
         Assert.Equal(540, fis.Kdv20Matrah);
         Assert.Equal(36, fis.Kdv10Tutar);
@@ -67,6 +68,49 @@ public class DocumentPricingTests
         Assert.Equal(900, fis.NetTutar);
     }
 
+    [Theory]
+    [InlineData(HesaplamaTipleri.GenelIskonto1Tutar)]
+    [InlineData(HesaplamaTipleri.GenelIskonto2Tutar)]
+    [InlineData(HesaplamaTipleri.GenelIskonto3Tutar)]
+    public async Task A_general_discount_amount_gives_a_line_with_no_subtotal_no_share(HesaplamaTipleri tip)
+    {
+        var fis = Fis();
+        fis.transactionDetailBases!.Add(new StockAmbarFisiDetay { StockId = 3, Fiyat = 0, Miktar = 1, Kdv = 20 });
+        await fis.Hsp_BelgeTumHesaplamalariYapAsync();
+        (fis.GenelIsk1Tutar, fis.GenelIsk2Tutar, fis.GenelIsk3Tutar) = (100, 100, 100);
+
+        await fis.FiyatGuncelleBelgeAsync(tip);
+
+        var bos = fis.transactionDetailBases[2];
+        Assert.Equal(0, bos.GenelIsk1Tutar + bos.GenelIsk2Tutar + bos.GenelIsk3Tutar);
+        Assert.Equal(700, fis.NetTutar);
+    }
+
+    [Fact]
+    public async Task Vat_inclusive_lines_drop_the_general_discount_shares_they_held()
+    {
+        var fis = Fis();
+        (fis.GenelIsk2, fis.GenelIsk3) = (10, 10);
+        await fis.Hsp_BelgeTumHesaplamalariYapAsync();
+        fis.KdvDahilMi = true;
+
+        await fis.Hsp_BelgeTumHesaplamalariYapAsync();
+
+        var a = fis.transactionDetailBases![0];
+        Assert.Equal((0d, 0d), (a.GenelIsk2Tutar, a.GenelIsk3Tutar));
+        Assert.Equal(500, a.NetTutar);
+    }
+
+    [Fact]
+    public async Task The_full_recalculation_rounds_the_document_by_the_given_rules()
+    {
+        var fis = new StockAmbarFisi { FisNo = "1", transactionDetailBases = new() { new StockAmbarFisiDetay { StockId = 1, Fiyat = 10.25, Miktar = 1 } } };
+
+        await fis.Hsp_BelgeTumHesaplamalariYapAsync(new YuvarlamaHane { GenelToplamYuvarlama = new YuvarlaParam { Hane = 0, Rounding = MidpointRounding.AwayFromZero } });
+
+        Assert.Equal(10, fis.GenelToplam);
+    }
+
     [Fact]
     public async Task Categories_other_than_1_get_no_general_discount()
     {
@@ -92,6 +136,11 @@ public class DocumentPricingTests
 
         Assert.Equal(72, fis.Tevkifat);
         Assert.Equal(972, fis.GenelToplam);
+
+        fis.TevkifatliMi = false;
+        await fis.Hsp_BelgeTumHesaplamalariYapAsync();
+
+        Assert.Equal(1044, fis.GenelToplam);
     }
 
     [Fact]
