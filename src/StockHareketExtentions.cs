@@ -584,7 +584,7 @@ end
                     DepoId = Stockhareket.CikisDepoId.Value,
                     Skt = match.Skt,
                     Tip = 2,
-                    Bakiye = Math.Round((TersKayit ? -1 : 1) * -match.Bakiye / (double)donusum.Deger, 4)
+                    Bakiye = Math.Round((TersKayit ? -1 : 1) * -match.Bakiye / donusum.Deger, 4)
 
                 });
             if (Stockhareket.GirisDepoId != null && Stockhareket.GirisDepoId != 0)
@@ -595,7 +595,7 @@ end
                     DepoId = Stockhareket.GirisDepoId.Value,
                     Skt = match.Skt,
                     Tip = 1,
-                    Bakiye = Math.Round((TersKayit ? -1 : 1) * match.Bakiye / (double)donusum.Deger, 4)
+                    Bakiye = Math.Round((TersKayit ? -1 : 1) * match.Bakiye / donusum.Deger, 4)
                 });
 
         }
@@ -623,7 +623,7 @@ end
                 Skt = Stockhareket.CikisSonKulTar,
                 SeriNo = Stockhareket.CikisSeriNo1,
                 Tip = 2,
-                Bakiye = Math.Round((TersKayit ? -1 : 1) * -Stockhareket.Miktar / (double)donusum.Deger, 4)
+                Bakiye = Math.Round((TersKayit ? -1 : 1) * -Stockhareket.Miktar / donusum.Deger, 4)
 
             });
         if (Stockhareket.GirisDepoId != null && Stockhareket.GirisDepoId != 0)
@@ -635,7 +635,7 @@ end
                 Skt = Stockhareket.SonKulTar,
                 SeriNo = Stockhareket.SeriNo1,
                 Tip = 1,
-                Bakiye = Math.Round((TersKayit ? -1 : 1) * Stockhareket.Miktar / (double)donusum.Deger, 4)
+                Bakiye = Math.Round((TersKayit ? -1 : 1) * Stockhareket.Miktar / donusum.Deger, 4)
             });
 
 
@@ -671,7 +671,7 @@ end
                         DepoId = Stockhareket.CikisDepoId.Value,
                         Skt = match.Skt,
                         Tip = 2,
-                        Bakiye = Math.Round((TersKayit ? -1 : 1) * -match.Bakiye / (double)donusum.Deger, 4)
+                        Bakiye = Math.Round((TersKayit ? -1 : 1) * -match.Bakiye / donusum.Deger, 4)
 
                     });
                 if (Stockhareket.GirisDepoId != null && Stockhareket.GirisDepoId != 0)
@@ -682,7 +682,7 @@ end
                         DepoId = Stockhareket.GirisDepoId.Value,
                         Skt = match.Skt,
                         Tip = 1,
-                        Bakiye = Math.Round((TersKayit ? -1 : 1) * match.Bakiye / (double)donusum.Deger, 4)
+                        Bakiye = Math.Round((TersKayit ? -1 : 1) * match.Bakiye / donusum.Deger, 4)
                     });
 
             }

@@ -110,7 +110,7 @@ namespace GalbeLor.Stock.Model
             else if (transactionDetailBase.Isk1 > 0 && transactionDetailBase.Isk1 <= 100)
                 transactionDetailBase.Isk1Tutar = await (transactionDetailBase.Tutar / 100 * transactionDetailBase.Isk1).Yuvarla(yuvarlamaHane.SatirIskonto1Yuvarlama);
             else
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
             // Continues with level 2 so that later levels see the new level 1 amount.
             await Hsp_SepetIskonto2TutarWithYuzdeAsync(transactionDetailBase, yuvarlamaHane);
@@ -127,7 +127,7 @@ namespace GalbeLor.Stock.Model
 
             // Negative amounts throw. Zero clears the percentage.
             if (transactionDetailBase.Isk1Tutar < 0)
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
 
             if (transactionDetailBase.Isk1Tutar == 0)
                 transactionDetailBase.Isk1 = 0;
@@ -137,7 +137,7 @@ namespace GalbeLor.Stock.Model
                 // The level 1 base is Tutar. A zero base throws instead of dividing by zero.
                 double bolen = transactionDetailBase.Tutar;
                 if (bolen == 0)
-                    throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
 
                 // With Tutar 1000 and Isk1Tutar 150, Isk1 = 100 * 150 / 1000 = 15.
                 transactionDetailBase.Isk1 = await (100 * transactionDetailBase.Isk1Tutar / bolen).Yuvarla(yuvarlamaHane.SatirIskonto1YuzdeYuvarlama);
@@ -169,7 +169,7 @@ namespace GalbeLor.Stock.Model
             else if (transactionDetailBase.Isk2 > 0 && transactionDetailBase.Isk2 <= 100)
                 transactionDetailBase.Isk2Tutar = await ((transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar) / 100 * transactionDetailBase.Isk2).Yuvarla(yuvarlamaHane.SatirIskonto2Yuvarlama);
             else
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
 
             await Hsp_SepetIskonto3TutarWithYuzdeAsync(transactionDetailBase, yuvarlamaHane);
@@ -185,7 +185,7 @@ namespace GalbeLor.Stock.Model
                 yuvarlamaHane = VarsayilanYuvarlama;
 
             if (transactionDetailBase.Isk2Tutar < 0)
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
 
             if (transactionDetailBase.Isk2Tutar == 0)
                 transactionDetailBase.Isk2 = 0;
@@ -196,7 +196,7 @@ namespace GalbeLor.Stock.Model
                 // this throws.
                 double bolen = transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar;
                 if (bolen == 0)
-                    throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
 
                 transactionDetailBase.Isk2 = await (100 * transactionDetailBase.Isk2Tutar / bolen).Yuvarla(yuvarlamaHane.SatirIskonto2YuzdeYuvarlama);
             }
@@ -222,7 +222,7 @@ namespace GalbeLor.Stock.Model
             else if (transactionDetailBase.Isk3 > 0 && transactionDetailBase.Isk3 <= 100)
                 transactionDetailBase.Isk3Tutar = await ((transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar - transactionDetailBase.Isk2Tutar) / 100 * transactionDetailBase.Isk3).Yuvarla(yuvarlamaHane.SatirIskonto3Yuvarlama);
             else
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
 
             await Hsp_SepetIskonto4TutarWithYuzdeAsync(transactionDetailBase, yuvarlamaHane);
@@ -238,7 +238,7 @@ namespace GalbeLor.Stock.Model
                 yuvarlamaHane = VarsayilanYuvarlama;
 
             if (transactionDetailBase.Isk3Tutar < 0)
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
 
             if (transactionDetailBase.Isk3Tutar == 0)
                 transactionDetailBase.Isk3 = 0;
@@ -247,7 +247,7 @@ namespace GalbeLor.Stock.Model
                 transactionDetailBase.Isk3Tutar = await transactionDetailBase.Isk3Tutar.Yuvarla(yuvarlamaHane.SatirIskonto3Yuvarlama);
                 double bolen = transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar - transactionDetailBase.Isk2Tutar;
                 if (bolen == 0)
-                    throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
 
                 transactionDetailBase.Isk3 = await (100 * transactionDetailBase.Isk3Tutar / bolen).Yuvarla(yuvarlamaHane.SatirIskonto3YuzdeYuvarlama);
             }
@@ -273,7 +273,7 @@ namespace GalbeLor.Stock.Model
             else if (transactionDetailBase.Isk4 > 0 && transactionDetailBase.Isk4 <= 100)
                 transactionDetailBase.Isk4Tutar = await ((transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar - transactionDetailBase.Isk2Tutar - transactionDetailBase.Isk3Tutar) / 100 * transactionDetailBase.Isk4).Yuvarla(yuvarlamaHane.SatirIskonto4Yuvarlama);
             else
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
 
             await Hsp_SepetIskonto5TutarWithYuzdeAsync(transactionDetailBase, yuvarlamaHane);
@@ -289,7 +289,7 @@ namespace GalbeLor.Stock.Model
                 yuvarlamaHane = VarsayilanYuvarlama;
 
             if (transactionDetailBase.Isk4Tutar < 0)
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
 
             if (transactionDetailBase.Isk4Tutar == 0)
                 transactionDetailBase.Isk4 = 0;
@@ -298,7 +298,7 @@ namespace GalbeLor.Stock.Model
                 transactionDetailBase.Isk4Tutar = await transactionDetailBase.Isk4Tutar.Yuvarla(yuvarlamaHane.SatirIskonto4Yuvarlama);
                 double bolen = transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar - transactionDetailBase.Isk2Tutar - transactionDetailBase.Isk3Tutar;
                 if (bolen == 0)
-                    throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
 
                 transactionDetailBase.Isk4 = await (100 * transactionDetailBase.Isk4Tutar / bolen).Yuvarla(yuvarlamaHane.SatirIskonto4YuzdeYuvarlama);
             }
@@ -323,7 +323,7 @@ namespace GalbeLor.Stock.Model
             else if (transactionDetailBase.Isk5 > 0 && transactionDetailBase.Isk5 <= 100)
                 transactionDetailBase.Isk5Tutar = await ((transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar - transactionDetailBase.Isk2Tutar - transactionDetailBase.Isk3Tutar - transactionDetailBase.Isk4Tutar) / 100 * transactionDetailBase.Isk5).Yuvarla(yuvarlamaHane.SatirIskonto5Yuvarlama);
             else
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
 
             await Hsp_SepetIskonto6TutarWithYuzdeAsync(transactionDetailBase, yuvarlamaHane);
@@ -339,7 +339,7 @@ namespace GalbeLor.Stock.Model
                 yuvarlamaHane = VarsayilanYuvarlama;
 
             if (transactionDetailBase.Isk5Tutar < 0)
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
 
             if (transactionDetailBase.Isk5Tutar == 0)
                 transactionDetailBase.Isk5 = 0;
@@ -348,7 +348,7 @@ namespace GalbeLor.Stock.Model
                 transactionDetailBase.Isk5Tutar = await transactionDetailBase.Isk5Tutar.Yuvarla(yuvarlamaHane.SatirIskonto5Yuvarlama);
                 double bolen = transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar - transactionDetailBase.Isk2Tutar - transactionDetailBase.Isk3Tutar - transactionDetailBase.Isk4Tutar;
                 if (bolen == 0)
-                    throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
 
                 transactionDetailBase.Isk5 = await (100 * transactionDetailBase.Isk5Tutar / bolen).Yuvarla(yuvarlamaHane.SatirIskonto5YuzdeYuvarlama);
             }
@@ -374,7 +374,7 @@ namespace GalbeLor.Stock.Model
             else if (transactionDetailBase.Isk6 > 0 && transactionDetailBase.Isk6 <= 100)
                 transactionDetailBase.Isk6Tutar = await ((transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar - transactionDetailBase.Isk2Tutar - transactionDetailBase.Isk3Tutar - transactionDetailBase.Isk4Tutar - transactionDetailBase.Isk5Tutar) / 100 * transactionDetailBase.Isk6).Yuvarla(yuvarlamaHane.SatirIskonto6Yuvarlama);
             else
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
             await Hsp_SatirBazliIskontoTutarHesaplaAsync(transactionDetailBase, yuvarlamaHane);
         }
@@ -389,7 +389,7 @@ namespace GalbeLor.Stock.Model
                 yuvarlamaHane = VarsayilanYuvarlama;
 
             if (transactionDetailBase.Isk6Tutar < 0)
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoSifirdanKucukOlamaz);
 
             if (transactionDetailBase.Isk6Tutar == 0)
                 transactionDetailBase.Isk6 = 0;
@@ -398,7 +398,7 @@ namespace GalbeLor.Stock.Model
                 transactionDetailBase.Isk6Tutar = await transactionDetailBase.Isk6Tutar.Yuvarla(yuvarlamaHane.SatirIskonto6Yuvarlama);
                 double bolen = transactionDetailBase.Tutar - transactionDetailBase.Isk1Tutar - transactionDetailBase.Isk2Tutar - transactionDetailBase.Isk3Tutar - transactionDetailBase.Isk4Tutar - transactionDetailBase.Isk5Tutar;
                 if (bolen == 0)
-                    throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.TutarSifirIskontoUygulanamaz);
 
                 transactionDetailBase.Isk6 = await (100 * transactionDetailBase.Isk6Tutar / bolen).Yuvarla(yuvarlamaHane.SatirIskonto6YuzdeYuvarlama);
             }
@@ -673,7 +673,7 @@ namespace GalbeLor.Stock.Model
 
             transactionDetailBase.NetTutar = await (transactionDetailBase.AraToplam - transactionDetailBase.GenelIsk1Tutar - transactionDetailBase.GenelIsk2Tutar - transactionDetailBase.GenelIsk3Tutar).Yuvarla(yuvarlamaHane.SatirNetTutarYuvarlama);
             if (transactionDetailBase.NetTutar < 0)
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.NetTutar0SıfırdanKucukOlamaz);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.NetTutar0SıfırdanKucukOlamaz);
 
             await Hsp_SatirBazliKdvTutarHesaplaAsync(transactionDetailBase, yuvarlamaHane);
         }
@@ -775,7 +775,7 @@ namespace GalbeLor.Stock.Model
             // A negative document grand total throws, after all the fields above have already been
             // written.
             if (transactionMasterBase.GenelToplam < 0)
-                throw new AlpataException<StockErrorCodesModel>((int)StockErrorCodesModel.GenelToplam0SıfırdanKucukOlamaz);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.GenelToplam0SıfırdanKucukOlamaz);
         }
 
         /// <summary>
@@ -915,42 +915,42 @@ namespace GalbeLor.Stock.Model
             {
                 // Only values above 100 throw, so 0 leaves the price unchanged.
                 if (kampanyaOzelFiyat.Isk1 > 0 && kampanyaOzelFiyat.Isk1 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk1.Value;
             }
 
             if (kampanyaOzelFiyat.Isk2 != null)
             {
                 if (kampanyaOzelFiyat.Isk2 > 0 && kampanyaOzelFiyat.Isk2 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk2.Value;
             }
 
             if (kampanyaOzelFiyat.Isk3 != null)
             {
                 if (kampanyaOzelFiyat.Isk3 > 0 && kampanyaOzelFiyat.Isk3 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk3.Value;
             }
 
             if (kampanyaOzelFiyat.Isk4 != null)
             {
                 if (kampanyaOzelFiyat.Isk4 > 0 && kampanyaOzelFiyat.Isk4 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk4.Value;
             }
 
             if (kampanyaOzelFiyat.Isk5 != null)
             {
                 if (kampanyaOzelFiyat.Isk5 > 0 && kampanyaOzelFiyat.Isk5 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk5.Value;
             }
 
             if (kampanyaOzelFiyat.Isk6 != null)
             {
                 if (kampanyaOzelFiyat.Isk6 > 0 && kampanyaOzelFiyat.Isk6 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk6.Value;
             }
 
@@ -964,22 +964,22 @@ namespace GalbeLor.Stock.Model
         public static void Hsp_KampanyaVeriKontrol(this KampanyaOzelFiyat kampanyaOzelFiyat)
         {
             if (kampanyaOzelFiyat.Isk1 != null && kampanyaOzelFiyat.Isk1 > 0 && kampanyaOzelFiyat.Isk1 > 100)
-                throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
             if (kampanyaOzelFiyat.Isk2 != null && kampanyaOzelFiyat.Isk2 > 0 && kampanyaOzelFiyat.Isk2 > 100)
-                throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
             if (kampanyaOzelFiyat.Isk3 != null && kampanyaOzelFiyat.Isk3 > 0 && kampanyaOzelFiyat.Isk3 > 100)
-                throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
             if (kampanyaOzelFiyat.Isk4 != null && kampanyaOzelFiyat.Isk4 > 0 && kampanyaOzelFiyat.Isk4 > 100)
-                throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
             if (kampanyaOzelFiyat.Isk5 != null && kampanyaOzelFiyat.Isk5 > 0 && kampanyaOzelFiyat.Isk5 > 100)
-                throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
 
             if (kampanyaOzelFiyat.Isk6 != null && kampanyaOzelFiyat.Isk6 > 0 && kampanyaOzelFiyat.Isk6 > 100)
-                throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
         }
 
         /// <summary>
@@ -991,42 +991,42 @@ namespace GalbeLor.Stock.Model
             if (kampanyaOzelFiyat.Isk1 != null)
             {
                 if (kampanyaOzelFiyat.Isk1 > 0 && kampanyaOzelFiyat.Isk1 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk1.Value;
             }
 
             if (kampanyaOzelFiyat.Isk2 != null)
             {
                 if (kampanyaOzelFiyat.Isk2 > 0 && kampanyaOzelFiyat.Isk2 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk2.Value;
             }
 
             if (kampanyaOzelFiyat.Isk3 != null)
             {
                 if (kampanyaOzelFiyat.Isk3 > 0 && kampanyaOzelFiyat.Isk3 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk3.Value;
             }
 
             if (kampanyaOzelFiyat.Isk4 != null)
             {
                 if (kampanyaOzelFiyat.Isk4 > 0 && kampanyaOzelFiyat.Isk4 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk4.Value;
             }
 
             if (kampanyaOzelFiyat.Isk5 != null)
             {
                 if (kampanyaOzelFiyat.Isk5 > 0 && kampanyaOzelFiyat.Isk5 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk5.Value;
             }
 
             if (kampanyaOzelFiyat.Isk6 != null)
             {
                 if (kampanyaOzelFiyat.Isk6 > 0 && kampanyaOzelFiyat.Isk6 > 100)
-                    throw new AlpataException<Model.StockErrorCodesModel>((int)Model.StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
+                    throw new AlpataException<StockErrorCodesModel>(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali);
                 kampanyaOzelFiyat.BrFiyat = kampanyaOzelFiyat.BrFiyat - (kampanyaOzelFiyat.BrFiyat / 100) * kampanyaOzelFiyat.Isk6.Value;
             }
 
