@@ -248,12 +248,12 @@ end
 
         // Depots are counted only when their StockHareketeYaz flag is set. If neither side is
         // flagged, no movement is produced and null is returned.
-        long? gdi = Stockambarfisidetay.GirisStockHareketeYaz ? Stockambarfisidetay.GirisDepoId : null;
-        long? cdi = Stockambarfisidetay.CikisStockHareketeYaz ? Stockambarfisidetay.CikisDepoId : null;
-        if (!gdi.HasValue && !cdi.HasValue)
+        long? girisDepoId = Stockambarfisidetay.GirisStockHareketeYaz ? Stockambarfisidetay.GirisDepoId : null;
+        long? cikisDepoId = Stockambarfisidetay.CikisStockHareketeYaz ? Stockambarfisidetay.CikisDepoId : null;
+        if (!girisDepoId.HasValue && !cikisDepoId.HasValue)
             return null;
 
-        var stHar = new StockHareket()
+        return new StockHareket()
         {
             IslemId = Stockambarfisidetay.MasterId,
             IslemTipiId = Stockambarfisi.IslemTipId,
@@ -285,7 +285,6 @@ end
             CikisSeriNo1 = Stockambarfisidetay.CikisSeriNo1,
             CikisSonKulTar = Stockambarfisidetay.CikisSonKulTar
         };
-        return stHar;
     }
     /// <summary>
     /// Produces the same mapping as TransactionMasterDetayToStockHareket, with the same null rule,
@@ -296,12 +295,12 @@ end
     {
         await Task.Delay(TimeSpan.FromMilliseconds(1));
 
-        long? gdi = Stockambarfisidetay.GirisStockHareketeYaz ? Stockambarfisidetay.GirisDepoId : null;
-        long? cdi = Stockambarfisidetay.CikisStockHareketeYaz ? Stockambarfisidetay.CikisDepoId : null;
-        if (!gdi.HasValue && !cdi.HasValue)
+        long? girisDepoId = Stockambarfisidetay.GirisStockHareketeYaz ? Stockambarfisidetay.GirisDepoId : null;
+        long? cikisDepoId = Stockambarfisidetay.CikisStockHareketeYaz ? Stockambarfisidetay.CikisDepoId : null;
+        if (!girisDepoId.HasValue && !cikisDepoId.HasValue)
             return null;
 
-        var stHar = new ModelDetayToStockHareket()
+        return new ModelDetayToStockHareket()
         {
             IslemId = Stockambarfisidetay.MasterId,
             IslemTipiId = Stockambarfisi.IslemTipId,
@@ -330,7 +329,6 @@ end
             CikisSeriNo1 = Stockambarfisidetay.CikisSeriNo1,
             CikisSonKulTar = Stockambarfisidetay.CikisSonKulTar
         };
-        return stHar;
     }
     /// <summary>
     /// Rebuilds a delete model from a stored movement. IslemId, IslemTipiId and IslemDetayId must
@@ -718,7 +716,6 @@ end
                 Skt = date,
                 Bakiye = Math.Round(quantity, 4)
             });
-            date = null;
         }
         return datas;
     }
