@@ -109,9 +109,9 @@ public class LinePricingTests
         var eksiNet = await Priced(new StockAmbarFisiDetay { Fiyat = 100, Miktar = 1 });
         eksiNet.GenelIsk1Tutar = 150;
 
-        Assert.Equal(9006, await Code(() => negatifYuzde.FiyatGuncelleSatirAsync(HesaplamaTipleri.Isk2Yuzde)));
-        Assert.Equal(9016, await Code(() => negatifTutar.FiyatGuncelleSatirAsync(HesaplamaTipleri.Isk1Tutar)));
-        Assert.Equal(9017, await Code(() => sifirMatrah.FiyatGuncelleSatirAsync(HesaplamaTipleri.Isk1Tutar)));
-        Assert.Equal(9001, await Code(() => eksiNet.Hsp_SatirBazliNetTutarHesaplaAsync()));
+        Assert.Equal(StockErrorCodesModel.IskontoYuzdeDegeriSifirYuzArasiOlmali, await Code(() => negatifYuzde.FiyatGuncelleSatirAsync(HesaplamaTipleri.Isk2Yuzde)));
+        Assert.Equal(StockErrorCodesModel.IskontoSifirdanKucukOlamaz, await Code(() => negatifTutar.FiyatGuncelleSatirAsync(HesaplamaTipleri.Isk1Tutar)));
+        Assert.Equal(StockErrorCodesModel.TutarSifirIskontoUygulanamaz, await Code(() => sifirMatrah.FiyatGuncelleSatirAsync(HesaplamaTipleri.Isk1Tutar)));
+        Assert.Equal(StockErrorCodesModel.NetTutar0SıfırdanKucukOlamaz, await Code(() => eksiNet.Hsp_SatirBazliNetTutarHesaplaAsync()));
     }
 }
